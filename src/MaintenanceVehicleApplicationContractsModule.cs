@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Highway.MaintenanceVehicle;
+
+public class MaintenanceVehicleApplicationContractsModule : AbpModule
+{
+}
